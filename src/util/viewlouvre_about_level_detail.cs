@@ -175,11 +175,10 @@ namespace GeneXus.Programs {
 				viewlouvre_about_level_detail worker = new viewlouvre_about_level_detail(context) ;
 				worker.IsMain = RunAsMain ;
 				int aP0_gxid =(int)(NumberUtil.Val( gxid, "."));
-				SdtViewLouvre_About_Level_DetailSdt aP1_GXM1ViewLouvre_About_Level_DetailSdt = new SdtViewLouvre_About_Level_DetailSdt(context);
+				SdtViewLouvre_About_Level_DetailSdt aP1_GXM1ViewLouvre_About_Level_DetailSdt ;
 				worker.execute(aP0_gxid,out aP1_GXM1ViewLouvre_About_Level_DetailSdt);
 				worker.cleanup( );
-				SdtViewLouvre_About_Level_DetailSdt_RESTInterface aP1_GXM1ViewLouvre_About_Level_DetailSdt_Rest = new SdtViewLouvre_About_Level_DetailSdt_RESTInterface(aP1_GXM1ViewLouvre_About_Level_DetailSdt) ;
-				return aP1_GXM1ViewLouvre_About_Level_DetailSdt_Rest ;
+				return new SdtViewLouvre_About_Level_DetailSdt_RESTInterface(aP1_GXM1ViewLouvre_About_Level_DetailSdt) ;
 			}
 			catch ( Exception e )
 			{
